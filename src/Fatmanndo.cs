@@ -1,8 +1,10 @@
 using BepInEx;
+using BepInEx.Configuration;
 using UnityEngine;
 
 namespace Fatmanndo {
   public partial class Fatmanndo : BaseUnityPlugin {
+        public ConfigEntry<bool> Enabled, Fat;
 
         /// <summary>
         /// Runs once at plugin load; binds both settings, and the model rescale happens only if
