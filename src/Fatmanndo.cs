@@ -3,7 +3,7 @@ using BepInEx.Configuration;
 using UnityEngine;
 
 namespace Fatmanndo {
-  public partial class Fatmanndo : BaseUnityPlugin {
+  public class Fatmanndo : BaseUnityPlugin {
         public ConfigEntry<bool> Enabled, Fat;
 
         /// <summary>
